@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NanoDropOne.Clients.Core.Interfaces.Security;
 using SecurityInterfaces;
 
 namespace NanoDropOne.Clients.Core.Interfaces.Security.Example
